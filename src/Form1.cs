@@ -1,0 +1,118 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Net;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+
+namespace Image_Uploder
+{
+    public partial class Form1
+    {
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            // checks if file exists
+
+            bool isValid = My.MyProject.Computer.FileSystem.FileExists(TextBox1.Text);
+            if (!isValid)
+            {
+                Interaction.MsgBox("Inavlid Path");
+            }
+            else
+            {
+                // upload address
+                string url = @"http://www.imgupp.com/index.php?node=init";
+                string file;
+                // checkin for existing temp file
+                bool myVar;
+                // upload the file
+                TextBox2.Text = "Please wait until the the program finish uploading";
+                WebClient webClient = new WebClient();
+                file = TextBox1.Text;
+                var respons = webClient.UploadFile(url, file);
+                var html = System.Text.Encoding.ASCII.GetString(respons);
+                RichTextBox1.Text = html;
+                // char prossing
+
+                // file checking
+                myVar = My.MyProject.Computer.FileSystem.FileExists(@"C:\tempsysfile.html");
+                if (myVar == true)
+                {
+                    System.IO.File.Delete(@"C:\tempsysfile.html");
+                }
+                My.MyProject.Computer.FileSystem.WriteAllText(@"C:\tempsysfile.html", RichTextBox1.Lines[84] + (RichTextBox1.Lines[85] + (RichTextBox1.Lines[86] + (RichTextBox1.Lines[87] + (RichTextBox1.Lines[88] + (RichTextBox1.Lines[89] + (RichTextBox1.Lines[90] + (RichTextBox1.Lines[91] + (RichTextBox1.Lines[92] + (RichTextBox1.Lines[93] + (RichTextBox1.Lines[94] + (RichTextBox1.Lines[95] + RichTextBox1.Lines[96]))))))))))), true);
+                // sending final url to textbox
+
+                string mystring = "mystring";
+                using (var reader = new System.IO.StreamReader(@"C:\tempsysfile.html"))
+                    mystring = reader.ReadToEnd();
+                if (mystring.Contains(".jpg"))
+                {
+                    int startTXT = mystring.IndexOf("http");
+                    int endTXT = mystring.IndexOf(".jpg");
+                    TextBox2.Text = mystring.Substring(startTXT, checked(endTXT - startTXT));
+                    TextBox2.Text = TextBox2.Text + ".jpg";
+                }
+                else if (mystring.Contains(".gif"))
+                {
+                    int startTXT = mystring.IndexOf("http");
+                    int endTXT = mystring.IndexOf(".gif");
+                    TextBox2.Text = mystring.Substring(startTXT, checked(endTXT - startTXT));
+                    TextBox2.Text = TextBox2.Text + ".gif";
+                }
+                else if (mystring.Contains(".jpeg"))
+                {
+                    int startTXT = mystring.IndexOf("http");
+                    int endTXT = mystring.IndexOf(".jpeg");
+                    TextBox2.Text = mystring.Substring(startTXT, checked(endTXT - startTXT));
+                    TextBox2.Text = TextBox2.Text + ".jpeg";
+                }
+                else if (mystring.Contains(".png"))
+                {
+                    int startTXT = mystring.IndexOf("http");
+                    int endTXT = mystring.IndexOf(".png");
+                    TextBox2.Text = mystring.Substring(startTXT, checked(endTXT - startTXT));
+                    TextBox2.Text = TextBox2.Text + ".png";
+                }
+                else if (mystring.Contains(".bmp"))
+                {
+                    int startTXT = mystring.IndexOf("http");
+                    int endTXT = mystring.IndexOf(".bmp");
+                    TextBox2.Text = mystring.Substring(startTXT, checked(endTXT - startTXT));
+                    TextBox2.Text = TextBox2.Text + ".bmp";
+                }
+            }
+
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            RichTextBox1.Visible = false;
+        }
+
+        private void Button2_Click_1(object sender, EventArgs e)
+        {
+            OpenFileDialog1.Title = "Select An Image To Upload";
+            OpenFileDialog1.ShowDialog();
+            TextBox1.Text = OpenFileDialog1.FileName.ToString();
+        }
+
+        private void Button3_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void OpenFileDialog1_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+        }
+
+        private void Button3_Click_1(object sender, EventArgs e)
+        {
+            My.MyProject.Forms.About.Show();
+        }
+    }
+}
