@@ -22,7 +22,7 @@ namespace Image_Uploder
             else
             {
                 // upload address
-                string url = @"http://www.imgupp.com/index.php?node=init";
+                string url = My.MySettingsProperty.Settings.UploadUrl;
                 string file;
                 // checkin for existing temp file
                 bool myVar;

@@ -13,7 +13,7 @@ namespace Image_Uploder.Tests
             Form shown = null;
             Ui.Run(() =>
             {
-                Ui.WhenShown(f => true, f => { shown = f; f.Close(); });
+                Ui.WhenShown(f => f is Form1, f => { shown = f; f.Close(); });
                 My.MyApplication.Main(new string[0]);
             });
             Assert.IsType<Form1>(shown);
@@ -29,14 +29,13 @@ namespace Image_Uploder.Tests
             {
                 var form = new Form1();
                 form.Show();
-                Ui.WhenShown(f => f != form, dialog =>
+                Ui.WhenShown(f => f.Modal, dialog =>
                 {
                     title = dialog.Text;
                     Ui.Find<ComboBox>(dialog, c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = image;
                     Ui.Find<Button>(dialog, b => b.Text.Contains("Open")).PerformClick();
                 });
                 form.Button2.PerformClick();
-                form.Close();
                 Assert.Equal(image, form.TextBox1.Text);
             });
             Assert.Equal("Select An Image To Upload", title);
@@ -57,7 +56,6 @@ namespace Image_Uploder.Tests
                     Assert.NotNull(about.PictureBox1.Image);
                     about.Close();
                 }
-                form.Close();
             });
         }
     }

@@ -17,6 +17,9 @@ namespace Image_Uploder.Tests
             {
                 try { steps(); }
                 catch (Exception ex) { failure = ex; }
+                // a failed test leaves no form behind for the next one
+                foreach (var form in Application.OpenForms.Cast<Form>().ToList())
+                    form.Close();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();

@@ -42,6 +42,15 @@ namespace Image_Uploder.My
             }
         }
 
+        [global::System.Configuration.ApplicationScopedSettingAttribute(), global::System.Diagnostics.DebuggerNonUserCodeAttribute(), global::System.Configuration.DefaultSettingValueAttribute("http://www.imgupp.com/index.php?node=init")]
+        public string UploadUrl
+        {
+            get
+            {
+                return ((string)(this["UploadUrl"]));
+            }
+        }
+
         private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
     }
 }
