@@ -10,7 +10,7 @@ namespace Image_Uploder
 {
     public partial class Form1
     {
-        private void Button1_Click(object sender, EventArgs e)
+        private async void Button1_Click(object sender, EventArgs e)
         {
             // checks if file exists
 
@@ -30,23 +30,40 @@ namespace Image_Uploder
                 TextBox2.Text = "Please wait until the the program finish uploading";
                 WebClient webClient = new WebClient();
                 file = TextBox1.Text;
-                var respons = webClient.UploadFile(url, file);
+                byte[] respons;
+                try
+                {
+                    respons = await webClient.UploadFileTaskAsync(url, file);
+                }
+                catch (WebException ex)
+                {
+                    TextBox2.Text = "Upload failed: " + ex.Message;
+                    return;
+                }
+                finally
+                {
+                    webClient.Dispose();
+                }
                 var html = System.Text.Encoding.ASCII.GetString(respons);
                 RichTextBox1.Text = html;
                 // char prossing
 
-                // file checking
-                myVar = My.MyProject.Computer.FileSystem.FileExists(@"C:\tempsysfile.html");
+                // file checking, in the user's temp folder
+                string tempFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "tempsysfile.html");
+                myVar = My.MyProject.Computer.FileSystem.FileExists(tempFile);
                 if (myVar == true)
                 {
-                    System.IO.File.Delete(@"C:\tempsysfile.html");
+                    System.IO.File.Delete(tempFile);
                 }
-                My.MyProject.Computer.FileSystem.WriteAllText(@"C:\tempsysfile.html", RichTextBox1.Lines[84] + (RichTextBox1.Lines[85] + (RichTextBox1.Lines[86] + (RichTextBox1.Lines[87] + (RichTextBox1.Lines[88] + (RichTextBox1.Lines[89] + (RichTextBox1.Lines[90] + (RichTextBox1.Lines[91] + (RichTextBox1.Lines[92] + (RichTextBox1.Lines[93] + (RichTextBox1.Lines[94] + (RichTextBox1.Lines[95] + RichTextBox1.Lines[96]))))))))))), true);
+                My.MyProject.Computer.FileSystem.WriteAllText(tempFile, string.Concat(RichTextBox1.Lines.Skip(84).Take(13)), true);
                 // sending final url to textbox
 
                 string mystring = "mystring";
-                using (var reader = new System.IO.StreamReader(@"C:\tempsysfile.html"))
+                using (var reader = new System.IO.StreamReader(tempFile))
                     mystring = reader.ReadToEnd();
+                // the link starts at the first "http"; an extension before it is not the link's
+                mystring = mystring.Contains("http") ? mystring.Substring(mystring.IndexOf("http")) : "";
+                TextBox2.Text = "No link in the host's answer";
                 if (mystring.Contains(".jpg"))
                 {
                     int startTXT = mystring.IndexOf("http");
@@ -98,8 +115,8 @@ namespace Image_Uploder
         private void Button2_Click_1(object sender, EventArgs e)
         {
             OpenFileDialog1.Title = "Select An Image To Upload";
-            OpenFileDialog1.ShowDialog();
-            TextBox1.Text = OpenFileDialog1.FileName.ToString();
+            if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
+                TextBox1.Text = OpenFileDialog1.FileName.ToString();
         }
 
         private void Button3_Click(object sender, EventArgs e)

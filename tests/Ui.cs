@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -7,23 +8,38 @@ using System.Windows.Forms;
 
 namespace Image_Uploder.Tests
 {
-    // runs a test's steps on an STA thread, as the program's UI thread does
+    // runs each test's steps on one STA thread, as the program has one UI thread
+    // (Mono's WinForms hands an await's continuation to the first UI thread)
     internal static class Ui
     {
+        private static readonly BlockingCollection<Action> jobs = new BlockingCollection<Action>();
+
+        static Ui()
+        {
+            var thread = new Thread(() =>
+            {
+                foreach (var job in jobs.GetConsumingEnumerable())
+                    job();
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
         public static void Run(Action steps)
         {
             Exception failure = null;
-            var thread = new Thread(() =>
+            var done = new ManualResetEventSlim();
+            jobs.Add(() =>
             {
                 try { steps(); }
                 catch (Exception ex) { failure = ex; }
                 // a failed test leaves no form behind for the next one
                 foreach (var form in Application.OpenForms.Cast<Form>().ToList())
                     form.Close();
+                done.Set();
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            Xunit.Assert.True(thread.Join(TimeSpan.FromSeconds(20)), "the UI thread hung");
+            Xunit.Assert.True(done.Wait(TimeSpan.FromSeconds(20)), "the UI thread hung");
             if (failure != null)
                 throw new Exception(failure.Message, failure);
         }
@@ -41,6 +57,16 @@ namespace Image_Uploder.Tests
                 action(form);
             };
             timer.Start();
+        }
+
+        // pumps the UI thread's messages while a job runs on
+        public static void WaitWhile(Func<bool> busy)
+        {
+            while (busy())
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
         }
 
         public static T Find<T>(Control parent, Func<T, bool> fits) where T : Control
