@@ -30,10 +30,10 @@ namespace Image_Uploder
                 TextBox2.Text = "Please wait until the the program finish uploading";
                 WebClient webClient = new WebClient();
                 file = TextBox1.Text;
-                byte[] respons;
+                byte[] response;
                 try
                 {
-                    respons = await webClient.UploadFileTaskAsync(url, file);
+                    response = await webClient.UploadFileTaskAsync(url, file);
                 }
                 catch (WebException ex)
                 {
@@ -44,7 +44,7 @@ namespace Image_Uploder
                 {
                     webClient.Dispose();
                 }
-                var html = System.Text.Encoding.ASCII.GetString(respons);
+                var html = System.Text.Encoding.ASCII.GetString(response);
                 RichTextBox1.Text = html;
                 // char prossing
 
@@ -58,45 +58,45 @@ namespace Image_Uploder
                 My.MyProject.Computer.FileSystem.WriteAllText(tempFile, string.Concat(RichTextBox1.Lines.Skip(84).Take(13)), true);
                 // sending final url to textbox
 
-                string mystring = "mystring";
+                string linkText = "mystring";
                 using (var reader = new System.IO.StreamReader(tempFile))
-                    mystring = reader.ReadToEnd();
+                    linkText = reader.ReadToEnd();
                 // the link starts at the first "http"; an extension before it is not the link's
-                mystring = mystring.Contains("http") ? mystring.Substring(mystring.IndexOf("http")) : "";
+                linkText = linkText.Contains("http") ? linkText.Substring(linkText.IndexOf("http")) : "";
                 TextBox2.Text = "No link in the host's answer";
-                if (mystring.Contains(".jpg"))
+                if (linkText.Contains(".jpg"))
                 {
-                    int startTXT = mystring.IndexOf("http");
-                    int endTXT = mystring.IndexOf(".jpg");
-                    TextBox2.Text = mystring.Substring(startTXT, checked(endTXT - startTXT));
+                    int startTXT = linkText.IndexOf("http");
+                    int endTXT = linkText.IndexOf(".jpg");
+                    TextBox2.Text = linkText.Substring(startTXT, checked(endTXT - startTXT));
                     TextBox2.Text = TextBox2.Text + ".jpg";
                 }
-                else if (mystring.Contains(".gif"))
+                else if (linkText.Contains(".gif"))
                 {
-                    int startTXT = mystring.IndexOf("http");
-                    int endTXT = mystring.IndexOf(".gif");
-                    TextBox2.Text = mystring.Substring(startTXT, checked(endTXT - startTXT));
+                    int startTXT = linkText.IndexOf("http");
+                    int endTXT = linkText.IndexOf(".gif");
+                    TextBox2.Text = linkText.Substring(startTXT, checked(endTXT - startTXT));
                     TextBox2.Text = TextBox2.Text + ".gif";
                 }
-                else if (mystring.Contains(".jpeg"))
+                else if (linkText.Contains(".jpeg"))
                 {
-                    int startTXT = mystring.IndexOf("http");
-                    int endTXT = mystring.IndexOf(".jpeg");
-                    TextBox2.Text = mystring.Substring(startTXT, checked(endTXT - startTXT));
+                    int startTXT = linkText.IndexOf("http");
+                    int endTXT = linkText.IndexOf(".jpeg");
+                    TextBox2.Text = linkText.Substring(startTXT, checked(endTXT - startTXT));
                     TextBox2.Text = TextBox2.Text + ".jpeg";
                 }
-                else if (mystring.Contains(".png"))
+                else if (linkText.Contains(".png"))
                 {
-                    int startTXT = mystring.IndexOf("http");
-                    int endTXT = mystring.IndexOf(".png");
-                    TextBox2.Text = mystring.Substring(startTXT, checked(endTXT - startTXT));
+                    int startTXT = linkText.IndexOf("http");
+                    int endTXT = linkText.IndexOf(".png");
+                    TextBox2.Text = linkText.Substring(startTXT, checked(endTXT - startTXT));
                     TextBox2.Text = TextBox2.Text + ".png";
                 }
-                else if (mystring.Contains(".bmp"))
+                else if (linkText.Contains(".bmp"))
                 {
-                    int startTXT = mystring.IndexOf("http");
-                    int endTXT = mystring.IndexOf(".bmp");
-                    TextBox2.Text = mystring.Substring(startTXT, checked(endTXT - startTXT));
+                    int startTXT = linkText.IndexOf("http");
+                    int endTXT = linkText.IndexOf(".bmp");
+                    TextBox2.Text = linkText.Substring(startTXT, checked(endTXT - startTXT));
                     TextBox2.Text = TextBox2.Text + ".bmp";
                 }
             }
