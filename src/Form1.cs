@@ -1,6 +1,4 @@
 using System;
-using System.Data;
-using System.Drawing;
 using System.Linq;
 using System.Net;
 using System.Windows.Forms;
@@ -14,8 +12,7 @@ namespace Image_Uploder
         {
             // checks if file exists
 
-            bool isValid = My.MyProject.Computer.FileSystem.FileExists(TextBox1.Text);
-            if (!isValid)
+            if (!My.MyProject.Computer.FileSystem.FileExists(TextBox1.Text))
             {
                 Interaction.MsgBox("Inavlid Path");
             }
@@ -23,13 +20,10 @@ namespace Image_Uploder
             {
                 // upload address
                 string url = My.MySettingsProperty.Settings.UploadUrl;
-                string file;
-                // checkin for existing temp file
-                bool myVar;
+                string file = TextBox1.Text;
                 // upload the file
                 TextBox2.Text = "Please wait until the the program finish uploading";
                 WebClient webClient = new WebClient();
-                file = TextBox1.Text;
                 byte[] response;
                 try
                 {
@@ -44,21 +38,20 @@ namespace Image_Uploder
                 {
                     webClient.Dispose();
                 }
-                var html = System.Text.Encoding.ASCII.GetString(response);
-                RichTextBox1.Text = html;
+                RichTextBox1.Text = System.Text.Encoding.ASCII.GetString(response);
                 // char prossing
 
                 // file checking, in the user's temp folder
                 string tempFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "tempsysfile.html");
-                myVar = My.MyProject.Computer.FileSystem.FileExists(tempFile);
-                if (myVar == true)
+                // checkin for existing temp file
+                if (My.MyProject.Computer.FileSystem.FileExists(tempFile))
                 {
                     System.IO.File.Delete(tempFile);
                 }
                 My.MyProject.Computer.FileSystem.WriteAllText(tempFile, string.Concat(RichTextBox1.Lines.Skip(84).Take(13)), true);
                 // sending final url to textbox
 
-                string linkText = "mystring";
+                string linkText;
                 using (var reader = new System.IO.StreamReader(tempFile))
                     linkText = reader.ReadToEnd();
                 // the link starts at the first "http"; an extension before it is not the link's
@@ -68,35 +61,35 @@ namespace Image_Uploder
                 {
                     int startTXT = linkText.IndexOf("http");
                     int endTXT = linkText.IndexOf(".jpg");
-                    TextBox2.Text = linkText.Substring(startTXT, checked(endTXT - startTXT));
+                    TextBox2.Text = linkText.Substring(startTXT, endTXT - startTXT);
                     TextBox2.Text = TextBox2.Text + ".jpg";
                 }
                 else if (linkText.Contains(".gif"))
                 {
                     int startTXT = linkText.IndexOf("http");
                     int endTXT = linkText.IndexOf(".gif");
-                    TextBox2.Text = linkText.Substring(startTXT, checked(endTXT - startTXT));
+                    TextBox2.Text = linkText.Substring(startTXT, endTXT - startTXT);
                     TextBox2.Text = TextBox2.Text + ".gif";
                 }
                 else if (linkText.Contains(".jpeg"))
                 {
                     int startTXT = linkText.IndexOf("http");
                     int endTXT = linkText.IndexOf(".jpeg");
-                    TextBox2.Text = linkText.Substring(startTXT, checked(endTXT - startTXT));
+                    TextBox2.Text = linkText.Substring(startTXT, endTXT - startTXT);
                     TextBox2.Text = TextBox2.Text + ".jpeg";
                 }
                 else if (linkText.Contains(".png"))
                 {
                     int startTXT = linkText.IndexOf("http");
                     int endTXT = linkText.IndexOf(".png");
-                    TextBox2.Text = linkText.Substring(startTXT, checked(endTXT - startTXT));
+                    TextBox2.Text = linkText.Substring(startTXT, endTXT - startTXT);
                     TextBox2.Text = TextBox2.Text + ".png";
                 }
                 else if (linkText.Contains(".bmp"))
                 {
                     int startTXT = linkText.IndexOf("http");
                     int endTXT = linkText.IndexOf(".bmp");
-                    TextBox2.Text = linkText.Substring(startTXT, checked(endTXT - startTXT));
+                    TextBox2.Text = linkText.Substring(startTXT, endTXT - startTXT);
                     TextBox2.Text = TextBox2.Text + ".bmp";
                 }
             }
@@ -116,7 +109,7 @@ namespace Image_Uploder
         {
             OpenFileDialog1.Title = "Select An Image To Upload";
             if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
-                TextBox1.Text = OpenFileDialog1.FileName.ToString();
+                TextBox1.Text = OpenFileDialog1.FileName;
         }
 
         private void Button3_Click(object sender, EventArgs e)
